@@ -149,6 +149,10 @@ namespace HalconDotNet
 			get { return element.Type; }
 		}
 
+		public HHandle H {
+			get { return new HHandle(IP); }
+		}
+
 		//! Data conversions
 		
 		public static implicit operator Boolean(HTupleElement hte) {
