@@ -1,0 +1,9 @@
+namespace VisionEdit
+{
+    /// <summary>
+    /// Kind of a tool step of the workflow (ToolInfoInterface.toolType).
+    /// </summary>
+    public enum ToolType
+    {
+    }
+}
