@@ -103,19 +103,13 @@ namespace HalconDotNet
       return err;
     }
 
-    /// <summary>As LoadNew, with the numbers converted to the given type.</summary>
+    /// <summary>As LoadNew; numbers loaded as DOUBLE are converted, integers keep the platform's width.</summary>
     internal static int LoadNew(IntPtr proc, int parIndex, HTupleType type, int err, out HTuple tuple)
     {
       err = LoadNew(proc, parIndex, err, out tuple);
       object[] values = tuple.ToOArr();
-      for (int i = 0; i < values.Length; i++)
-      {
-        if (values[i] is string) continue;
-        if (type == HTupleType.DOUBLE) values[i] = Convert.ToDouble(values[i]);
-        else if (type == HTupleType.INTEGER && !(values[i] is double)) values[i] = Convert.ToInt32(values[i]);
-        else if (type == HTupleType.LONG && !(values[i] is double)) values[i] = Convert.ToInt64(values[i]);
-      }
-      tuple = new HTuple(values);
+      if (type == HTupleType.DOUBLE && values.All(v => !(v is string)))
+        tuple = new HTuple(values.Select(v => (object)Convert.ToDouble(v)).ToArray());
       return err;
     }
   }

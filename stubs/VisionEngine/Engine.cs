@@ -152,6 +152,8 @@ namespace VisionEngine
         table.Remove(key);
       }
       (entry as IDisposable)?.Dispose();
+      if (entry is List<object> objects)
+        objects.OfType<IDisposable>().ToList().ForEach(o => o.Dispose());
     }
 
     public static List<object> ObjectsOf(IntPtr key)
