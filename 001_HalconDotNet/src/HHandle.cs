@@ -44,6 +44,8 @@ namespace HalconDotNet
 
     internal void Store(IntPtr proc, int parIndex) { HalconAPI.Store(proc, parIndex, this); }
 
+    public static implicit operator HTuple(HHandle handle) { return new HTuple(handle.handle); }
+
     /// <summary>Takes over output handle parIndex of a call.</summary>
     internal int Load(IntPtr proc, int parIndex, int err)
     {
@@ -113,6 +115,26 @@ namespace HalconDotNet
     public HWindow() { }
 
     public HWindow(IntPtr handle) : base(handle) { }
+
+    public void SetPart(double row1, double column1, double row2, double column2) { HOperatorSet.SetPart(this, row1, column1, row2, column2); }
+
+    public void ClearWindow() { HOperatorSet.ClearWindow(this); }
+
+    public void SetColor(string color) { HOperatorSet.SetColor(this, color); }
+
+    public void SetDraw(string mode) { HOperatorSet.SetDraw(this, mode); }
+
+    public void DispObj(HObject objectVal) { HOperatorSet.DispObj(objectVal, this); }
+
+    /// <summary>Lets the user drag a rectangle; its corners come back when the button is let go.</summary>
+    public void DrawRectangle1(out double row1, out double column1, out double row2, out double column2)
+    {
+      HOperatorSet.DrawRectangle1(this, out HTuple r1, out HTuple c1, out HTuple r2, out HTuple c2);
+      row1 = r1.D;
+      column1 = c1.D;
+      row2 = r2.D;
+      column2 = c2.D;
+    }
 
     internal static int LoadNew(IntPtr proc, int parIndex, int err, out HWindow obj)
     {

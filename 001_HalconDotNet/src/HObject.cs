@@ -159,7 +159,7 @@ namespace HalconDotNet
     {
       using (HSerializedItem item = SerializeImage())
       {
-        HOperatorSet.GetSerializedItemPtr(new HTuple((IntPtr)item), out HTuple pointer, out HTuple size);
+        HOperatorSet.GetSerializedItemPtr(item, out HTuple pointer, out HTuple size);
         byte[] data = new byte[size.I];
         System.Runtime.InteropServices.Marshal.Copy(pointer.IP, data, 0, data.Length);
         info.AddValue("data", data);

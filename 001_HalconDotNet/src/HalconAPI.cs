@@ -37,7 +37,7 @@ namespace HalconDotNet
       FrameOf(proc).ObjectIn[parIndex] = obj == null ? IntPtr.Zero : obj.Key;
     }
 
-    public static void Store(IntPtr proc, int parIndex, HHandleBase handle)
+    public static void Store(IntPtr proc, int parIndex, HHandle handle)
     {
       FrameOf(proc).ControlIn[parIndex] = new object[] { handle == null ? IntPtr.Zero : handle.Handle };
     }

@@ -26,7 +26,7 @@ namespace HalconDotNet
                                HTuple maxOverlap, HTuple subPixel, HTuple numLevels, HTuple greediness,
                                out HTuple row, out HTuple column, out HTuple angle, out HTuple score)
     {
-      HOperatorSet.FindShapeModel(this, new HTuple((IntPtr)modelID), angleStart, angleExtent, minScore, numMatches, maxOverlap,
+      HOperatorSet.FindShapeModel(this, modelID, angleStart, angleExtent, minScore, numMatches, maxOverlap,
                                   subPixel, numLevels, greediness, out row, out column, out angle, out score);
       GC.KeepAlive(modelID);
     }

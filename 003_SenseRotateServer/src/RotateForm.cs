@@ -267,15 +267,18 @@ namespace Sense.RotateServer
                     {
                         //通过 LockBits 得到图片的地址指针
                         Rectangle bounds = new Rectangle(0, 0, bitmap.Width, bitmap.Height);
-                        var bitmapdata = bitmap.LockBits(bounds, System.Drawing.Imaging.ImageLockMode.ReadWrite, bitmap.PixelFormat);
+                        var bitmapdata = bitmap.LockBits(bounds, System.Drawing.Imaging.ImageLockMode.ReadWrite, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
                         var ptr = bitmapdata.Scan0;//获取图片地址
-                        // Stride can be negative for bottom-up bitmaps, hence Math.Abs. The copy
-                        // includes any row padding and every channel of the pixel format, but
-                        // InitData reads it as width*height single-byte pixels.
+                        // Locked as 24-bit BGR whatever the file's format; Stride can be negative for
+                        // bottom-up bitmaps, hence Math.Abs. The rows, padding included, are copied
+                        // and turned into width*height gray bytes, the form InitData reads.
                         int bytes = Math.Abs(bitmapdata.Stride) * bitmap.Height;
-                        byte[] grayValues = new byte[bytes];
-                        System.Runtime.InteropServices.Marshal.Copy(ptr, grayValues, 0, bytes);//转换为byte数组 
+                        byte[] bgrValues = new byte[bytes];
+                        System.Runtime.InteropServices.Marshal.Copy(ptr, bgrValues, 0, bytes);//转换为byte数组 
                         bitmap.UnlockBits(bitmapdata); //解锁
+                        byte[] grayValues = new byte[bitmap.Width * bitmap.Height];
+                        for (int i = 0, p = 0; i < grayValues.Length; i++, p = i / bitmap.Width * Math.Abs(bitmapdata.Stride) + i % bitmap.Width * 3)
+                            grayValues[i] = (byte)Math.Round(0.114 * bgrValues[p] + 0.587 * bgrValues[p + 1] + 0.299 * bgrValues[p + 2]);
 
                         InitData(LedType, grayValues, bitmap.Width, bitmap.Height);
                         bitmap.Dispose();

@@ -98,6 +98,8 @@ namespace VisionEngine
       .ToDictionary(m => m.GetCustomAttribute<OpAttribute>().Number,
                     m => (Action<Frame>)Delegate.CreateDelegate(typeof(Action<Frame>), m));
 
+    static readonly int[] windowNumbers = { 1178, 1188, 1227, 1235, 1238, 1268, 3013, 3014 };
+
     static readonly object gate = new object();
     static readonly Dictionary<IntPtr, object> table = new Dictionary<IntPtr, object>();
     static long nextKey = 0x1000;
@@ -105,7 +107,7 @@ namespace VisionEngine
     /// <summary>Runs the operator; returns Ok or an error code, with the message in frame.Error.</summary>
     public static int Call(Frame frame)
     {
-      if (!operators.TryGetValue(frame.Operator, out Action<Frame> op))
+      if (!operators.TryGetValue(frame.Operator, out Action<Frame> op) && !WindowOperator(frame.Operator, out op))
       {
         frame.Error = "Operator " + frame.Operator + " is not available in the stand-in engine";
         return NotAvailable;
@@ -125,6 +127,14 @@ namespace VisionEngine
         frame.Error = e.Message;
         return WrongValue;
       }
+    }
+
+    /// <summary>Window operators live in their own class, loaded (with Windows Forms) only when one is called.</summary>
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    static bool WindowOperator(int number, out Action<Frame> op)
+    {
+      op = null;
+      return Array.IndexOf(windowNumbers, number) >= 0 && Windows.Operators.TryGetValue(number, out op);
     }
 
     static IntPtr Add(object entry)

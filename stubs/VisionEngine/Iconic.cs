@@ -89,7 +89,7 @@ namespace VisionEngine
     public readonly int Width, Height;
     public readonly byte[][] Planes;
     public readonly Region Domain;
-    readonly List<GCHandle> pins = new List<GCHandle>();
+    readonly Dictionary<int, GCHandle> pins = new Dictionary<int, GCHandle>();
 
     public Image(int width, int height, byte[][] planes, Region domain = null)
     {
@@ -112,9 +112,9 @@ namespace VisionEngine
     {
       lock (pins)
       {
-        GCHandle pin = GCHandle.Alloc(Planes[channel], GCHandleType.Pinned);
-        pins.Add(pin);
-        return pin.AddrOfPinnedObject();
+        if (!pins.ContainsKey(channel))
+          pins[channel] = GCHandle.Alloc(Planes[channel], GCHandleType.Pinned);
+        return pins[channel].AddrOfPinnedObject();
       }
     }
 
@@ -122,7 +122,8 @@ namespace VisionEngine
     {
       lock (pins)
       {
-        pins.ForEach(p => p.Free());
+        foreach (GCHandle pin in pins.Values)
+          pin.Free();
         pins.Clear();
       }
     }
