@@ -16,12 +16,21 @@ namespace Sunny.UI
     {
     }
 
+    /// <summary>A button that paints its caption centred on one line, clipped at its edges.</summary>
     public class UIButton : Button
     {
         public bool ShowFocusLine { get; set; }
         public Color ForeSelectedColor { get; set; }
         public Color RectSelectedColor { get; set; }
         public bool StyleCustomMode { get; set; }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            ControlPaint.DrawButton(e.Graphics, ClientRectangle, Enabled ? ButtonState.Normal : ButtonState.Inactive);
+            using (var format = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center, FormatFlags = StringFormatFlags.NoWrap })
+            using (var brush = new SolidBrush(Enabled ? ForeColor : SystemColors.GrayText))
+                e.Graphics.DrawString(Text, Font, brush, ClientRectangle, format);
+        }
     }
 
     /// <summary>A text box that keeps a number when its Type says so.</summary>
