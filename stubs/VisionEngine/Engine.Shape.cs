@@ -293,16 +293,33 @@ namespace VisionEngine
       public double Radius { get { return Math.Max(1, Rows.Select((r, i) => Math.Sqrt(r * r + Cols[i] * Cols[i])).Max()); } }
     }
 
-    /// <summary>Takes the model's angle range and levels: 'auto' levels keep a dozen points at the top.</summary>
-    static IntPtr AddModel(ShapeModel model, Frame f, int levelSlot, int angleSlot)
+    /// <summary>Sets the model's angle range and levels: 'auto' (0 or less) keeps a dozen points at the top level.</summary>
+    static ShapeModel Configure(ShapeModel model, double angleStart, double angleExtent, int levels)
     {
-      model.AngleStart = f.D(angleSlot);
-      model.AngleExtent = f.D(angleSlot + 1);
-      int levels = f.IsAuto(levelSlot) || f.I(levelSlot) <= 0 ? 6 : f.I(levelSlot);
+      model.AngleStart = angleStart;
+      model.AngleExtent = angleExtent;
+      levels = levels <= 0 ? 6 : levels;
       while (levels > 1 && (model.At(levels - 1).Rows.Length < 12 || model.At(levels - 1).Radius < 4))
         levels--;
       model.Levels = levels;
-      return NewHandle(model);
+      return model;
+    }
+
+    static IntPtr AddModel(ShapeModel model, Frame f, int levelSlot, int angleSlot)
+    {
+      return NewHandle(Configure(model, f.D(angleSlot), f.D(angleSlot + 1), f.IsAuto(levelSlot) ? 0 : f.I(levelSlot)));
+    }
+
+    /// <summary>A model of the edges in the image's domain, around the domain's centre; null thresholds are taken from the image.</summary>
+    static ShapeModel ModelFromImage(Image img, double? low, double? high, bool anyPolarity, double minContrast)
+    {
+      var edges = Canny(img, 1.0, low, high);
+      var domain = img.Domain.Points().ToList();
+      return new ShapeModel(edges.Values.ToList(), Link(edges, img.Width), Centre(domain.Select(p => (double)p.Row)), Centre(domain.Select(p => (double)p.Col)))
+      {
+        AnyPolarity = anyPolarity,
+        MinContrast = minContrast
+      };
     }
 
     static double Centre(IEnumerable<double> values) { return values.DefaultIfEmpty(0).Average(); }
@@ -318,14 +335,7 @@ namespace VisionEngine
         low = ToDouble(contrast[0]);
         high = ToDouble(contrast[contrast.Length > 1 ? 1 : 0]);
       }
-      var edges = Canny(img, 1.0, low, high);
-      var domain = img.Domain.Points().ToList();
-      var model = new ShapeModel(edges.Values.ToList(), Link(edges, img.Width), Centre(domain.Select(p => (double)p.Row)), Centre(domain.Select(p => (double)p.Col)))
-      {
-        AnyPolarity = f.S(5) != "use_polarity",
-        MinContrast = f.IsAuto(7) ? 5 : f.D(7)
-      };
-      f.Out(0, AddModel(model, f, 0, 1));
+      f.Out(0, AddModel(ModelFromImage(img, low, high, f.S(5) != "use_polarity", f.IsAuto(7) ? 5 : f.D(7)), f, 0, 1));
     }
 
     [Op(3008)]

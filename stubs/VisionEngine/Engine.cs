@@ -107,7 +107,7 @@ namespace VisionEngine
     /// <summary>Runs the operator; returns Ok or an error code, with the message in frame.Error.</summary>
     public static int Call(Frame frame)
     {
-      if (!operators.TryGetValue(frame.Operator, out Action<Frame> op) && !WindowOperator(frame.Operator, out op))
+      if (!operators.TryGetValue(frame.Operator, out Action<Frame> op) && !LayerOperator(frame.Operator, out op) && !WindowOperator(frame.Operator, out op))
       {
         frame.Error = "Operator " + frame.Operator + " is not available in the stand-in engine";
         return NotAvailable;
