@@ -1,10 +1,12 @@
 using System.Reflection;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using HalconDotNet;
 using Sense.RotateServer;
 using Vision.Tests;
 using Xunit;
+
+// Windows Forms under Mono is not thread-safe: the forms of these tests are made one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace RotateServer.Tests;
 
@@ -19,14 +21,6 @@ public class RotateFormTests : IDisposable
 
     public void Dispose() { Directory.Delete(folder, true); }
 
-    static byte[] Pixels(HImage image)
-    {
-        HOperatorSet.GetImagePointer1(image, out HTuple pointer, out _, out HTuple width, out HTuple height);
-        byte[] pixels = new byte[width.I * height.I];
-        Marshal.Copy(pointer.IP, pixels, 0, pixels.Length);
-        return pixels;
-    }
-
     [Fact]
     public void InitDataSavesTheModelImageThatReadsBack()
     {
@@ -36,7 +30,7 @@ public class RotateFormTests : IDisposable
         Assert.True(form.InitData(4, gray, Width, Height));
 
         Assert.True(server.IsModelImageExist(4));
-        Assert.Equal(gray, Pixels(server.ReadModelImg(4)));
+        Assert.Equal(gray, Shapes.Pixels(server.ReadModelImg(4)));
     }
 
     [Fact]

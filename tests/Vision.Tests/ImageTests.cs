@@ -1,4 +1,3 @@
-using System.Runtime.InteropServices;
 using HalconDotNet;
 using Xunit;
 
@@ -7,31 +6,8 @@ namespace Vision.Tests;
 public class ImageTests
 {
     /// <summary>A gray byte image whose pixel at (row, column) is row * 10 + column.</summary>
-    internal static HImage Ramp(int width, int height)
-    {
-        byte[] pixels = new byte[width * height];
-        for (int i = 0; i < pixels.Length; i++)
-            pixels[i] = (byte)(i / width * 10 + i % width);
-        GCHandle pin = GCHandle.Alloc(pixels, GCHandleType.Pinned);
-        try
-        {
-            var image = new HImage();
-            image.GenImage1("byte", width, height, pin.AddrOfPinnedObject());
-            return image;
-        }
-        finally
-        {
-            pin.Free();
-        }
-    }
-
-    internal static byte[] Pixels(HObject image)
-    {
-        HOperatorSet.GetImagePointer1(image, out HTuple pointer, out _, out HTuple width, out HTuple height);
-        byte[] pixels = new byte[width.I * height.I];
-        Marshal.Copy(pointer.IP, pixels, 0, pixels.Length);
-        return pixels;
-    }
+    static HImage Ramp(int width, int height) =>
+        Shapes.Image(Enumerable.Range(0, width * height).Select(i => (byte)(i / width * 10 + i % width)).ToArray(), width, height);
 
     [Fact]
     public void ThresholdAndMeanImageKeepToTheReducedDomain()
@@ -43,13 +19,13 @@ public class ImageTests
 
         HOperatorSet.Threshold(reduced, out HObject region, 0, 255);
         HOperatorSet.RegionToBin(region, out HObject binary, 255, 0, 6, 6);
-        byte[] mask = Pixels(binary);
+        byte[] mask = Shapes.Pixels(binary);
         Assert.Equal(6, mask.Count(v => v == 255));
         Assert.Equal(255, mask[1 * 6 + 1]);
         Assert.Equal(0, mask[0]);
 
         HOperatorSet.MeanImage(reduced, out HObject mean, 3, 3);
-        byte[] meanPixels = Pixels(mean);
+        byte[] meanPixels = Shapes.Pixels(mean);
         Assert.Equal(22, meanPixels[2 * 6 + 2]);
         Assert.Equal(55, meanPixels[5 * 6 + 5]);
     }
@@ -59,12 +35,12 @@ public class ImageTests
     {
         using HImage image = Ramp(4, 3);
         using HImage copy = image.Clone();
-        Assert.Equal(Pixels(image), Pixels(copy));
+        Assert.Equal(Shapes.Pixels(image), Shapes.Pixels(copy));
 
         var info = new System.Runtime.Serialization.SerializationInfo(typeof(HImage), new System.Runtime.Serialization.FormatterConverter());
         ((System.Runtime.Serialization.ISerializable)image).GetObjectData(info, default);
         byte[] data = (byte[])info.GetValue("data", typeof(byte[]))!;
         Assert.Equal(4, BitConverter.ToInt32(data, 0));
-        Assert.Equal(Pixels(image), data.Skip(12).Take(12).ToArray());
+        Assert.Equal(Shapes.Pixels(image), data.Skip(12).Take(12).ToArray());
     }
 }

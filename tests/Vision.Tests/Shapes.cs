@@ -3,7 +3,7 @@ using HalconDotNet;
 
 namespace Vision.Tests;
 
-/// <summary>Test pictures: an L-shaped part on a plain background, placed and turned as asked.</summary>
+/// <summary>Test pictures (an L-shaped part on a plain background, placed and turned as asked) and their pixels.</summary>
 internal static class Shapes
 {
     static bool InsideL(double u, double v) =>
@@ -26,6 +26,15 @@ internal static class Shapes
                 }
                 pixels[r * width + c] = (byte)(40 + 160 * hits / 16);
             }
+        return pixels;
+    }
+
+    /// <summary>The gray pixels of an image, read through its pointer.</summary>
+    public static byte[] Pixels(HObject image)
+    {
+        HOperatorSet.GetImagePointer1(image, out HTuple pointer, out _, out HTuple width, out HTuple height);
+        byte[] pixels = new byte[width.I * height.I];
+        Marshal.Copy(pointer.IP, pixels, 0, pixels.Length);
         return pixels;
     }
 
