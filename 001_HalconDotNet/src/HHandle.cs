@@ -17,8 +17,6 @@ namespace HalconDotNet
     [EditorBrowsable(EditorBrowsableState.Never)]
     public IntPtr Handle { get { return handle; } }
 
-    public bool IsInitialized() { return handle != UNDEF; }
-
     public static explicit operator IntPtr(HHandleBase handle) { return handle.handle; }
 
     internal static HTuple ConcatArray(HHandleBase[] handles)
@@ -77,8 +75,6 @@ namespace HalconDotNet
     public HData() { tuple = new HTuple(); }
 
     public HData(HTuple tuple) { this.tuple = tuple; }
-
-    public HTuple RawData { get { return tuple; } }
 
     public static implicit operator HTuple(HData data) { return data.tuple; }
 

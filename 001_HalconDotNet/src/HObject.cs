@@ -16,8 +16,6 @@ namespace HalconDotNet
     [EditorBrowsable(EditorBrowsableState.Never)]
     public IntPtr Key { get { return key; } }
 
-    public bool IsInitialized() { return key != IntPtr.Zero; }
-
     internal void Store(IntPtr proc, int parIndex) { HalconAPI.Store(proc, parIndex, this); }
 
     /// <summary>Takes over output object parIndex of a call in place of what this held.</summary>

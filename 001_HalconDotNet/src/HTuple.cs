@@ -23,7 +23,6 @@ namespace HalconDotNet
     public HTuple(string value) : this(new[] { value }) { }
     public HTuple(string[] values) { data = new HTupleString((string[])values.Clone()); }
     public HTuple(IntPtr value) : this(new object[] { value }) { }
-    public HTuple(HTuple tuple) : this(tuple.ToOArr()) { }
 
     /// <summary>A tuple from plain values; an HTuple among them contributes its elements.</summary>
     public HTuple(params object[] values)
@@ -50,8 +49,6 @@ namespace HalconDotNet
     public object O { get { return this[0].O; } set { this[0].O = value; } }
 
     public object[] ToOArr() { return data.ToObjects(); }
-
-    public double[] ToDArr() { return ToOArr().Select(v => v is string ? throw new HTupleAccessException(data) : Convert.ToDouble(v)).ToArray(); }
 
     internal HTupleElementImplementation ConvertToMixed(int index)
     {
@@ -89,9 +86,6 @@ namespace HalconDotNet
     public static implicit operator HTuple(double value) { return new HTuple(value); }
     public static implicit operator HTuple(string value) { return new HTuple(value); }
     public static implicit operator HTuple(IntPtr value) { return new HTuple(value); }
-    public static implicit operator HTuple(int[] values) { return new HTuple(values); }
-    public static implicit operator HTuple(double[] values) { return new HTuple(values); }
-    public static implicit operator HTuple(string[] values) { return new HTuple(values); }
     public static implicit operator HTuple(HTupleElement element) { return new HTuple(element.O); }
     public static implicit operator int(HTuple t) { return t.I; }
     public static implicit operator double(HTuple t) { return t.D; }

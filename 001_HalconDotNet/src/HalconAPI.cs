@@ -44,7 +44,6 @@ namespace HalconDotNet
 
     public static void StoreS(IntPtr proc, int parIndex, string value) { FrameOf(proc).ControlIn[parIndex] = new object[] { value }; }
     public static void StoreI(IntPtr proc, int parIndex, int value) { FrameOf(proc).ControlIn[parIndex] = new object[] { value }; }
-    public static void StoreL(IntPtr proc, int parIndex, long value) { FrameOf(proc).ControlIn[parIndex] = new object[] { value }; }
     public static void StoreD(IntPtr proc, int parIndex, double value) { FrameOf(proc).ControlIn[parIndex] = new object[] { value }; }
     public static void StoreIP(IntPtr proc, int parIndex, IntPtr value) { FrameOf(proc).ControlIn[parIndex] = new object[] { value }; }
 

@@ -27,8 +27,6 @@ namespace VisionEngine
       return new Region(Enumerable.Range(row1, row2 - row1 + 1).Select(r => new Run(r, col1, col2)));
     }
 
-    public long Area { get { return Runs.Sum(r => (long)(r.C2 - r.C1 + 1)); } }
-
     public IEnumerable<(int Row, int Col)> Points()
     {
       foreach (Run run in Runs)
@@ -102,8 +100,6 @@ namespace VisionEngine
     }
 
     public int Channels { get { return Planes.Length; } }
-
-    public Region Full { get { return Region.Rectangle(0, 0, Height - 1, Width - 1); } }
 
     public Image WithDomain(Region domain) { return new Image(Width, Height, Planes, domain); }
 

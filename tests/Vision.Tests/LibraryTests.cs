@@ -64,7 +64,7 @@ public class LibraryTests
         Assert.True(result.GetGenericShapeModelResult(0, "score").D > 0.9);
         var contours = new HXLDCont(result.GetGenericShapeModelResultObject("all", "contours").Key);
         Assert.InRange(contours.CountObj(), 1, 3);
-        Assert.InRange(search.GetGrayvalContourXld(contours.SelectShapeXld("contlength", "and", 100, 999999), "bilinear").ToDArr().Average(), 100, 140);
+        Assert.InRange(search.GetGrayvalContourXld(contours.SelectShapeXld("contlength", "and", 100, 999999), "bilinear").ToOArr().Select(Convert.ToDouble).Average(), 100, 140);
     }
 
     [Fact]

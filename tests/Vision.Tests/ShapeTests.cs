@@ -25,7 +25,7 @@ public class ShapeTests
         HXLDCont placed = shapeModel.GetShapeModelContours(1).AffineTransContourXld(pose);
 
         Assert.Equal(1, placed.CountObj());
-        double[] grays = search.GetGrayvalContourXld(placed, "bilinear").ToDArr();
+        double[] grays = search.GetGrayvalContourXld(placed, "bilinear").ToOArr().Select(Convert.ToDouble).ToArray();
         Assert.True(grays.Length > 100);
         // Edge points read between the background (40) and the part (200); only the rounded corners stray.
         Assert.True(grays.Count(g => g >= 80 && g <= 160) >= grays.Length * 0.9);
@@ -51,7 +51,7 @@ public class ShapeTests
         Find(image, 0, out HTuple columns, out HTuple scores);
         Assert.Equal(2, scores.Length);
         Assert.True(scores[0].D >= scores[1].D);
-        Assert.Contains(columns.ToDArr(), c => c > 300);
+        Assert.Contains(columns.ToOArr().Select(Convert.ToDouble), c => c > 300);
         Find(image, 1, out _, out scores);
         Assert.Equal(1, scores.Length);
 
