@@ -141,15 +141,15 @@ namespace VisionEngine
           continue;
         var chain = new List<int> { start };
         visited.Add(start);
-        int current = start;
-        while (true)
+        for (int? next = start; next != null;)
         {
-          int next = Neighbours(current, w).FirstOrDefault(n => edges.ContainsKey(n) && !visited.Contains(n));
-          if (!edges.ContainsKey(next) || visited.Contains(next))
-            break;
-          chain.Add(next);
-          visited.Add(next);
-          current = next;
+          int current = next.Value;
+          next = Neighbours(current, w).Where(n => edges.ContainsKey(n) && !visited.Contains(n)).Cast<int?>().FirstOrDefault();
+          if (next != null)
+          {
+            chain.Add(next.Value);
+            visited.Add(next.Value);
+          }
         }
         contours.Add(new Contour(chain.Select(i => edges[i].Row).ToArray(), chain.Select(i => edges[i].Col).ToArray()));
       }
