@@ -143,26 +143,26 @@ namespace VisionEngine
                 using (Bitmap bitmap = ToBitmap(image))
                   g.DrawImage(bitmap, new RectangleF(w.ToWindow(0, 0), new SizeF(image.Width * w.ScaleX, image.Height * w.ScaleY)));
                 break;
-              case Region region:
-                bool[] mask = null;
-                int left = 0, top = 0, width = 0, height = 0;
-                if (!w.Fill && region.Runs.Length > 0)
-                {
-                  top = region.Runs.Min(r => r.Row) - 1; left = region.Runs.Min(r => r.C1) - 1;
-                  height = region.Runs.Max(r => r.Row) - top + 2; width = region.Runs.Max(r => r.C2) - left + 2;
-                  mask = region.Shift(-top, -left).ToMask(width, height);
-                }
+              case Region region when w.Fill:
                 foreach (Region.Run run in region.Runs)
-                  for (int c = run.C1; c <= run.C2; c++)
-                  {
-                    int i = (run.Row - top) * width + c - left;
-                    if (!w.Fill && mask[i - 1] && mask[i + 1] && mask[i - width] && mask[i + width])
-                      continue;
-                    if (w.Fill)
-                      c = run.C2;
-                    PointF at = w.ToWindow(run.Row, w.Fill ? run.C1 : c);
-                    g.FillRectangle(brush, at.X, at.Y, Math.Max(1, (w.Fill ? run.C2 - run.C1 + 1 : 1) * w.ScaleX), Math.Max(1, w.ScaleY));
-                  }
+                {
+                  PointF at = w.ToWindow(run.Row, run.C1);
+                  g.FillRectangle(brush, at.X, at.Y, Math.Max(1, (run.C2 - run.C1 + 1) * w.ScaleX), Math.Max(1, w.ScaleY));
+                }
+                break;
+              case Region region when region.Runs.Length > 0:
+                // The margin: pixels of the region with a 4-neighbour outside it, on a mask one pixel wider all round.
+                int top = region.Runs.Min(r => r.Row) - 1, left = region.Runs.Min(r => r.C1) - 1;
+                int height = region.Runs.Max(r => r.Row) - top + 2, width = region.Runs.Max(r => r.C2) - left + 2;
+                bool[] mask = region.Shift(-top, -left).ToMask(width, height);
+                foreach (var (row, col) in region.Points())
+                {
+                  int i = (row - top) * width + col - left;
+                  if (mask[i - 1] && mask[i + 1] && mask[i - width] && mask[i + width])
+                    continue;
+                  PointF at = w.ToWindow(row, col);
+                  g.FillRectangle(brush, at.X, at.Y, Math.Max(1, w.ScaleX), Math.Max(1, w.ScaleY));
+                }
                 break;
               case Contour contour when contour.Rows.Length > 1:
                 g.DrawLines(pen, contour.Rows.Select((r, i) => w.ToWindow(r + 0.5, contour.Cols[i] + 0.5)).ToArray());
