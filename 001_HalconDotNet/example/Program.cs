@@ -1,6 +1,6 @@
 // A short example of the library on an image file (bmp, jpeg, png or tiff): a tuple whose element
-// changes type, a generic shape model made from the image's centre and found in the image, and two
-// deep-learning layers with a parameter read back.
+// changes type, a generic shape model made from the image's centre and found in the image, two
+// deep-learning layers with a parameter read back, and a pruning of the model made from them.
 // Usage: HalconDotNetExample <image>
 using HalconDotNet;
 
@@ -44,4 +44,15 @@ var input = new HDlLayer("image", new HTuple(new[] { width.I, height.I, 1 }), ""
 HDlLayer convolution = input.CreateDlLayerConvolution("conv1", 3, 1, 1, 16, 1, "half_kernel_size", "relu", "", "");
 Console.WriteLine($"layers: {input.GetDlLayerParam("name")} ({input.GetDlLayerParam("type")}, shape {input.GetDlLayerParam("shape")}) -> "
     + $"{convolution.GetDlLayerParam("name")} ({convolution.GetDlLayerParam("type")}, num_kernel {convolution.GetDlLayerParam("num_kernel")})");
+
+HOperatorSet.CreateDlModel(convolution, out HTuple modelHandle);
+HOperatorSet.CreateDict(out HTuple paramHandle);
+HOperatorSet.SetDictTuple(paramHandle, "percentage", 20);
+var model = new HDlModel(modelHandle.IP);
+var pruning = new HDlPrune(model, "num_kernels", new HDict(paramHandle.IP));
+pruning.SetDlPruningParam("percentage", 30.0);
+HOperatorSet.CreateDict(out HTuple sample);
+pruning.AddDlPruningBatch(model, new[] { new HDict(sample.IP) });
+Console.WriteLine($"pruning: mode {pruning.GetDlPruningParam("mode")}, percentage {pruning.GetDlPruningParam("percentage")}, "
+    + $"{pruning.GetDlPruningParam("num_batches")} batch(es) added");
 return 0;

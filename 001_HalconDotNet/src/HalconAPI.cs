@@ -103,7 +103,7 @@ namespace HalconDotNet
     readonly int errorCode;
 
     public HOperatorException(int errorCode, string message)
-      : base("HALCON error #" + errorCode + ": " + message)
+      : base("Error #" + errorCode + ": " + message)
     {
       this.errorCode = errorCode;
     }
