@@ -74,6 +74,8 @@ public class PluginTests
         CapturedImage binary = preprocessor.Threshold(gray, 85, 255);
         Assert.Equal(new byte[] { 0, 255 }, binary.Data!.Distinct().Order());
         Assert.Equal(255, binary.Data![30 * 80 + 30]);
+        var ramp = new CapturedImage { Data = new byte[] { 50, 150, 250 }, Width = 3, Height = 1, Channels = 1, BitsPerPixel = 8, PixelFormat = VisionImagePixelFormat.Gray8 };
+        Assert.Equal(new byte[] { 0, 200, 200 }, preprocessor.Threshold(ramp, 100, 200).Data);
 
         CapturedImage blurred = preprocessor.Blur(gray, 1);
         Assert.Equal(gray.Data[0], blurred.Data![0]);
@@ -84,6 +86,8 @@ public class PluginTests
         CapturedImage cropped = preprocessor.Crop(picture, new VisionRegion { Bounds = new VisionBounds(70, 50, 30, 20) });
         Assert.Equal((10, 10, VisionImagePixelFormat.Rgb24), (cropped.Width, cropped.Height, cropped.PixelFormat));
         Assert.Equal(picture.Data![(50 * 80 + 70) * 3 + 1], cropped.Data![1]);
+        CapturedImage corner = preprocessor.Crop(picture, new VisionRegion { Bounds = new VisionBounds(-10, -5, 30, 20) });
+        Assert.Equal((20, 15), (corner.Width, corner.Height));
     }
 
     [Fact]

@@ -40,7 +40,7 @@ internal sealed class HalconImagePreprocessor : IImagePreprocessor, IVisionAlgor
     {
         ArgumentNullException.ThrowIfNull(image);
         using HObject gray = HalconImageConvert.ToGrayHObject(image);
-        HOperatorSet.Threshold(gray, out HObject regions, threshold, maxValue);
+        HOperatorSet.Threshold(gray, out HObject regions, threshold, 255);
         try
         {
             // The binary image is sized from the input CapturedImage; pixels inside the threshold
@@ -95,8 +95,8 @@ internal sealed class HalconImagePreprocessor : IImagePreprocessor, IVisionAlgor
         // example, X=90 and Width=30 on a 100-wide image gives width 10.
         int x = Math.Clamp((int)Math.Round(region.Bounds.X), 0, image.Width);
         int y = Math.Clamp((int)Math.Round(region.Bounds.Y), 0, image.Height);
-        int width = Math.Clamp((int)Math.Round(region.Bounds.Width), 0, image.Width - x);
-        int height = Math.Clamp((int)Math.Round(region.Bounds.Height), 0, image.Height - y);
+        int width = Math.Clamp((int)Math.Round(region.Bounds.X) + (int)Math.Round(region.Bounds.Width) - x, 0, image.Width - x);
+        int height = Math.Clamp((int)Math.Round(region.Bounds.Y) + (int)Math.Round(region.Bounds.Height) - y, 0, image.Height - y);
         if (width <= 0 || height <= 0)
         {
             throw new ArgumentOutOfRangeException(nameof(region), "ROI does not intersect the source image.");
