@@ -126,18 +126,17 @@ namespace Sense.RotateServer
                         return;
                 }
                 HShapeModel hShapeModel = new HShapeModel();
-                // DrawRectangle1 returns row1, column1, row2, column2; the names Width and Height
-                // hold the opposite corner, not a size.
+                // DrawRectangle1 returns the upper left and the lower right corner.
                 Hwin.HWin.HalconWindow.DrawRectangle1(out double Row, out double Column,
-                    out double Width, out double Height);
+                    out double Row2, out double Column2);
                 HRegion rect = new HRegion();
                 rect.GenEmptyRegion();
-                rect.GenRectangle1(Row, Column, Width, Height);
+                rect.GenRectangle1(Row, Column, Row2, Column2);
                 HImage img = ModelImg.ReduceDomain(rect);
                 // Alpha is the Canny smoothing value; txtLow and txtHigh are the hysteresis
                 // thresholds, and the low value is expected to stay below the high one.
                 HXLDCont edges = img.EdgesSubPix("canny",
-                    double.Parse(txtAlpha.DoubleValue.ToString()),
+                    txtAlpha.DoubleValue,
                         txtLow.Value,
                         txtHigh.Value
                         );
