@@ -52,28 +52,28 @@ namespace HalconDotNet
     /// </summary>
     internal static int LoadNew(IntPtr proc, int parIndex, int err, out HDlLayer[] obj)
     {
-      HTuple h1;
+      HTuple tuple;
       // err is passed in and handed back, so an error from the native call still reaches PostCall
       // even when loading comes after it.
-      err = HTuple.LoadNew(proc, parIndex, err, out h1);
-      obj = new HDlLayer[h1.Length];
-      for (int i = 0; i < h1.Length; i++)
+      err = HTuple.LoadNew(proc, parIndex, err, out tuple);
+      obj = new HDlLayer[tuple.Length];
+      for (int i = 0; i < tuple.Length; i++)
       {
         // The tuple element is read differently depending on the handle mode. Legacy mode gives a
         // raw pointer, while the other mode gives an HHandle that is cast down to its pointer.
         // Each element is read through the branch that matches the current mode.
         if (HalconAPI.IsLegacyHandleMode())
         {
-          obj[i] = new HDlLayer(h1[i].IP);
+          obj[i] = new HDlLayer(tuple[i].IP);
         }
         else
         {
-          obj[i] = new HDlLayer((IntPtr)(HHandleBase)h1[i].H);
+          obj[i] = new HDlLayer((IntPtr)(HHandleBase)tuple[i].H);
         }
       }
       // The temporary tuple is disposed only after every element has been wrapped. The HDlLayer
       // objects are built from its elements, so disposing it earlier would leave nothing to read.
-      h1.Dispose();
+      tuple.Dispose();
       return err;
     }
   /// <summary>

@@ -67,7 +67,6 @@ public static class AppUtil
 
             foreach (var property in properties)
             {
-                string propertyName = property.Name;
                 var value = property.GetValue(model, null);
             }
         }

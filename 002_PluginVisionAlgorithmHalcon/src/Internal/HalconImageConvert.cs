@@ -37,10 +37,9 @@ internal static class HalconImageConvert
                     $"Halcon adapter currently supports Gray8/Rgb24/Bgr24, requested {image.PixelFormat}.");
         }
 
-        byte[] buffer = sourceData;
         // The buffer is pinned only while the native image is created and is unpinned in finally,
         // so the native side must take its own copy during the call.
-        GCHandle handle = GCHandle.Alloc(buffer, GCHandleType.Pinned);
+        GCHandle handle = GCHandle.Alloc(sourceData, GCHandleType.Pinned);
         try
         {
             if (image.PixelFormat == VisionImagePixelFormat.Gray8)
