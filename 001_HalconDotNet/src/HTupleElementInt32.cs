@@ -6,7 +6,7 @@ namespace HalconDotNet
     internal class HTupleElementInt32 : HTupleElementImplementation
     {
         /// <summary>
-        /// Wraps one slot of an int array. Reads widen without loss, but setL narrows.
+        /// Wraps one slot of an int array. Reads widen without loss; setL takes only values within int range.
         /// </summary>
         internal HTupleElementInt32(HTupleInt32 source, int index) : base(source, index)
         {
@@ -29,8 +29,10 @@ namespace HalconDotNet
 
         public override void setL(long l)
         {
-            // The cast keeps only the low 32 bits in an unchecked context, so 4294967297 is stored
-            // as 1.
+            // A value outside int range does not fit this storage: the access exception makes
+            // HTupleElement convert the tuple to mixed and store the long there.
+            if (l < int.MinValue || l > int.MaxValue)
+                throw new HTupleAccessException(this.source);
             this.source.IArr[this.index] = (int)l;
         }
 

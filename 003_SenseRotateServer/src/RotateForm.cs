@@ -58,8 +58,9 @@ namespace Sense.RotateServer
                 APSerializer.XmlSerialize(currMatchInfo, path); //默认参数xml文件保存。
             }
             // The grid edits the values read back from the file, not currMatchInfo, so the screen
-            // always shows what is stored on disk.
-            this.proGrid2.SelectedObject = APSerializer.XmlDeserialize<MatchInfo>(path);
+            // always shows what is stored on disk, and the model check uses them.
+            FineMatchs[currChannelID] = APSerializer.XmlDeserialize<MatchInfo>(path);
+            this.proGrid2.SelectedObject = FineMatchs[currChannelID];
         }
         /// <summary>
         /// 根据传来的图像数据转为Halcon图像
@@ -424,7 +425,7 @@ namespace Sense.RotateServer
             this.txtAlpha.Location = new System.Drawing.Point(154, 247);
             this.txtAlpha.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.txtAlpha.Maximum = 100D;
-            this.txtAlpha.Minimum = 30D;
+            this.txtAlpha.Minimum = 0.1D;
             this.txtAlpha.MinimumSize = new System.Drawing.Size(1, 1);
             this.txtAlpha.Name = "txtAlpha";
             this.txtAlpha.Padding = new System.Windows.Forms.Padding(5);

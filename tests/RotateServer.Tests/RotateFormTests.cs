@@ -72,5 +72,7 @@ public class RotateFormTests : IDisposable
 
         using var next = new RotateForm(6);
         Assert.Equal(55, ((MatchInfo)Grid(next).SelectedObject).minScore);
+        // The model check of the next form searches with the stored values too.
+        Assert.Equal(55, next.FineMatchs[0].minScore);
     }
 }

@@ -21,6 +21,14 @@ public class TupleTests
         Assert.Equal(3, tuple[2].I);
         Assert.Throws<HTupleAccessException>(() => tuple[1].I);
         Assert.Throws<HTupleAccessException>(() => new HTuple(1.5)[0].S);
+
+        var ints = new HTuple(new[] { 1, 2 });
+        ints[0].L = 5;
+        Assert.Equal(HTupleType.INTEGER, ints.Type);
+        ints[1].L = 4294967297L;
+        Assert.Equal(HTupleType.MIXED, ints.Type);
+        Assert.Equal(4294967297L, ints[1].L);
+        Assert.Equal(5, ints[0].I);
     }
 
     [Fact]
